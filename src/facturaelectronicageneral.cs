@@ -326,6 +326,22 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
+		/// Subroutine of the Start event; nothing in the program gives it work yet.
+		/// </summary>
+		protected void S112( )
+		{
+			/* 'S112' Routine */
+		}
+
+		/// <summary>
+		/// Loads the dynamic lists of a fresh instance; this view has none.
+		/// </summary>
+		protected void dynload_actions( )
+		{
+			/* End function dynload_actions */
+		}
+
+		/// <summary>
 		/// This load hook has no body, so each load step gets no extra per-row work.
 		/// </summary>
 		protected void nextLoad( )
