@@ -49,6 +49,18 @@ namespace FacturaElectronica.Tests
       }
 
       [Fact]
+      public void PostBackReadsThePostedFieldsBack( )
+      {
+         const String NoRow = "examples/parent.ashx?1,2021/06/28,99";
+         var fields = Site.FormFields(Site.Body(Site.Get(NoRow)));
+         fields = With(With(With(fields, "W0010FEIDDOCSERIE", "Z"), "W0010FETOTMNTPAGAR", "7.5"), "W0010FEIDDOCFCHEMIS", "01/02/03");
+         String html = Site.Body(Site.Post(NoRow, fields));
+         Assert.Equal("Z", Site.Value(html, "W0010FEIDDOCSERIE"));
+         Assert.Equal("7.50", Site.Value(html, "W0010FETOTMNTPAGAR"));
+         Assert.Equal("01/02/03", Site.Value(html, "W0010FEIDDOCFCHEMIS"));
+      }
+
+      [Fact]
       public void EventRedrawsFromTheSavedKeys( )
       {
          var fields = With(With(With(Drawn(), "W0010A3FECabId_CTRL", null), "W0010A3FECabId_PARM", "6"), "_EventName", "W0010REFRESH");
