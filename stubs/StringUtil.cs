@@ -100,11 +100,16 @@ namespace GeneXus.Utils
          context.WriteHtmlText("<input type=\"checkbox\" name=\"" + Attr(id) + "\" id=\"" + Attr(id) + "\" value=\"true\"" + (value ? " checked" : "") + " onclick=\"return false\">" + HttpUtility.HtmlEncode(check.Caption));
       }
 
-      // A stored file: a link that downloads it under its name and type; its URL is posted back.
+      // A stored file: a link that downloads it under its name and type, none when there is no file;
+      // its URL is posted back.
       public static void gx_blob_field( IGxContext context, String id, String url, String filename, String filetype )
       {
          String name = filename + "." + filetype;
-         context.WriteHtmlText("<a id=\"" + Attr(id) + "\" href=\"" + Attr(url) + "\" download=\"" + Attr(name) + "\">" + HttpUtility.HtmlEncode(name) + "</a><input type=\"hidden\" name=\"" + Attr(id) + "\" value=\"" + Attr(url) + "\">");
+         if ( ! String.IsNullOrEmpty(url) )
+         {
+            context.WriteHtmlText("<a id=\"" + Attr(id) + "\" href=\"" + Attr(url) + "\" download=\"" + Attr(name) + "\">" + HttpUtility.HtmlEncode(name) + "</a>");
+         }
+         context.WriteHtmlText("<input type=\"hidden\" name=\"" + Attr(id) + "\" value=\"" + Attr(url) + "\">");
       }
    }
 }

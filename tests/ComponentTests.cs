@@ -42,6 +42,7 @@ namespace FacturaElectronica.Tests
       {
          String same = Site.Body(Site.Post(Parent, Drawn()));
          Assert.Equal("1234", Site.Value(same, "W0010FEIDDOCNRO"));
+         Assert.Equal("&lt;Error>sin firma&lt;/Error>", Site.Value(same, "W0010FEERROR"));
          Assert.Equal("5", Site.Value(same, "W0010wcpOA3FECabId"));
          String other = Site.Body(Site.Post(Parent, With(Drawn(), "vFECABID", "6")));
          Assert.Equal("5678", Site.Value(other, "W0010FEIDDOCNRO"));

@@ -37,7 +37,7 @@ namespace FacturaElectronica.Tests
          Assert.Equal(HttpStatusCode.OK, response.StatusCode);
          Assert.Equal("", Site.Value(html, "FEIDDOCSERIE"));
          Assert.Equal("", Site.Value(html, "FEIDDOCFCHEMIS"));
-         Assert.Contains("download=\".\"", html);
+         Assert.DoesNotContain("download=", html);
       }
 
       [Fact]

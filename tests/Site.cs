@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using Npgsql;
@@ -11,7 +12,8 @@ using Xunit;
 namespace FacturaElectronica.Tests
 {
    // The running site (deploy/start.sh) and its database, filled here with two invoices of company 1
-   // registered 2021/06/28: FECabId 5 (document 1234) and FECabId 6 (document 5678).
+   // registered 2021/06/28: FECabId 5 (document 1234, FEError "<Error>sin firma</Error>") and FECabId 6
+   // (document 5678).
    public static class Site
    {
       public static readonly String Url = Environment.GetEnvironmentVariable("FACTURA_URL") ?? "http://localhost:8080/";
@@ -26,9 +28,9 @@ namespace FacturaElectronica.Tests
          foreach ( int id in new[] { 5, 6 } )
          {
             Sql("INSERT INTO FacturaElectronica (EmpresaId, FEFechaAlta, FECabId, FEIDDocTipoCFE, FEIDDocNro, FEIDDocSerie, FEIDDocFchEmis, " +
-                "FETOTMntPagar, FECabAptaResumen, FERespuestaConfirmada, FEPDFName, FEPDFType, FEPDF, FEQRImageName, FEQRImageType, FEQRImage) " +
-                "VALUES (1, '2021-06-28', @id, 101, @nro, 'A', '2021-06-27', 1234.5, 1, true, 'factura', 'pdf', @pdf, 'codigo', 'png', @png)",
-                ("id", (long)id), ("nro", id == 5 ? 1234 : 5678), ("pdf", Pdf), ("png", new byte[] { 0x89, 0x50 }));
+                "FETOTMntPagar, FECabAptaResumen, FERespuestaConfirmada, FEPDFName, FEPDFType, FEPDF, FEQRImageName, FEQRImageType, FEQRImage, FEError) " +
+                "VALUES (1, '2021-06-28', @id, 101, @nro, 'A', '2021-06-27', 1234.5, 1, true, 'factura', 'pdf', @pdf, 'codigo', 'png', @png, @error)",
+                ("id", (long)id), ("nro", id == 5 ? 1234 : 5678), ("pdf", Pdf), ("png", new byte[] { 0x89, 0x50 }), ("error", id == 5 ? "<Error>sin firma</Error>" : ""));
          }
          Grant(true);
       }
@@ -73,15 +75,16 @@ namespace FacturaElectronica.Tests
          return m.Success ? m.Groups[1].Value : null;
       }
 
-      // What a browser posts from the first form of the page: its inputs (checkboxes when checked) and selects.
+      // What a browser posts from the first form of the page: its inputs (checkboxes when checked) and
+      // selects, their values decoded.
       public static List<KeyValuePair<String, String>> FormFields( String html )
       {
          String form = html.Substring(0, html.IndexOf("</form>"));
          return Regex.Matches(form, "<input type=\"(\\w+)\" name=\"([^\"]*)\"[^>]* value=\"([^\"]*)\"([^>]*)>")
             .Cast<Match>().Where(m => m.Groups[1].Value != "checkbox" || m.Groups[4].Value.Contains("checked"))
-            .Select(m => new KeyValuePair<String, String>(m.Groups[2].Value, m.Groups[3].Value))
+            .Select(m => new KeyValuePair<String, String>(m.Groups[2].Value, WebUtility.HtmlDecode(m.Groups[3].Value)))
             .Concat(Regex.Matches(form, "<select name=\"([^\"]*)\"[^>]*><option value=\"([^\"]*)\"").Cast<Match>()
-            .Select(m => new KeyValuePair<String, String>(m.Groups[1].Value, m.Groups[2].Value))).ToList();
+            .Select(m => new KeyValuePair<String, String>(m.Groups[1].Value, WebUtility.HtmlDecode(m.Groups[2].Value)))).ToList();
       }
    }
 }
