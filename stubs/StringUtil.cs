@@ -104,9 +104,9 @@ namespace GeneXus.Utils
       // its URL is posted back.
       public static void gx_blob_field( IGxContext context, String id, String url, String filename, String filetype )
       {
-         String name = filename + "." + filetype;
          if ( ! String.IsNullOrEmpty(url) )
          {
+            String name = filename + "." + filetype;
             context.WriteHtmlText("<a id=\"" + Attr(id) + "\" href=\"" + Attr(url) + "\" download=\"" + Attr(name) + "\">" + HttpUtility.HtmlEncode(name) + "</a>");
          }
          context.WriteHtmlText("<input type=\"hidden\" name=\"" + Attr(id) + "\" value=\"" + Attr(url) + "\">");
