@@ -5,7 +5,7 @@ using Xunit;
 
 namespace FacturaElectronica.Tests
 {
-   // Jobs 3 and 4: the view embedded under W0010 in the example parent page, and posted back to it.
+   // The view embedded under W0010 in the example parent page, and posted back to it.
    public class ComponentTests
    {
       const String Parent = "examples/parent.ashx?1,2021/06/28,5";

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace FacturaElectronica.Tests
 {
-   // Jobs 1 and 2: the invoice view opened at its own URL.
+   // The invoice view opened at its own URL, with and without the rights to open it.
    public class PageTests
    {
       const String Page = "facturaelectronicageneral.aspx?1,2021/06/28,5";
